@@ -18,9 +18,7 @@ namespace MiamiGame.Character {
         public override void Init() {
             base.Init();
 
-            // Assignment replaces any handler already stored in PlayerResurrectEvent rather than
-            // adding to it, so only this sensor's handler runs on resurrect.
-            PlayerDieManager.Instance.PlayerResurrectEvent = OnResurrect;
+            PlayerDieManager.Instance.PlayerResurrectEvent += OnResurrect;
         }
 
         void OnResurrect(float resurrectionTime) {
